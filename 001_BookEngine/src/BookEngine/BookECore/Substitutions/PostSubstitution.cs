@@ -1,0 +1,9 @@
+namespace BookEngine.Substitutions
+{
+    internal class PostSubstitution
+    {
+        public PostSubstitution()
+        {
+        }
+    }
+}

@@ -1,0 +1,4 @@
+namespace BookEngine {
+	public class BookLanguage {
+	}
+}
