@@ -12,7 +12,7 @@ namespace Symevel.BookSorter
     /// </summary>
     public partial class Preview : Form
     {
-        private const string m_optionsPath = "Data\\PreviewOptions.dat";
+        private static readonly string m_optionsPath = System.IO.Path.Combine("Data", "PreviewOptions.dat");
 
         /// <summary>
         /// Κλάση με παραμέτρους ορίσματος του event OnPreviewDone

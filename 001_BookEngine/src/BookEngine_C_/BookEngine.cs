@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Transactions;
 
 using BookEngine.Substitutions;
@@ -9,13 +10,13 @@ namespace BookEngine
 {
     public class BookEngine : IDisposable
     {
-        private const string m_optionsSaveSettings = @"Data\Options.xml";
-        private const string m_inputSaveSettings = @"Data\InputOptions.dat";
-        private const string m_outputSaveSettings = @"Data\OutputOptions.dat";
-        private const string m_interfaceSaveSettings = @"Data\InterfaceOptions.dat";
-        private string m_inputKnownBookTypes = "Data\\BookTypes.xml";
-        private string m_preSubstitutionsPath = "Data\\PreSubstitutions.xml";
-        private string m_singleNameAuthorsPath = "Data\\SingleNameAuthors.xml";
+        private static readonly string m_optionsSaveSettings = Path.Combine("Data", "Options.xml");
+        private static readonly string m_inputSaveSettings = Path.Combine("Data", "InputOptions.dat");
+        private static readonly string m_outputSaveSettings = Path.Combine("Data", "OutputOptions.dat");
+        private static readonly string m_interfaceSaveSettings = Path.Combine("Data", "InterfaceOptions.dat");
+        private string m_inputKnownBookTypes = Path.Combine("Data", "BookTypes.xml");
+        private string m_preSubstitutionsPath = Path.Combine("Data", "PreSubstitutions.xml");
+        private string m_singleNameAuthorsPath = Path.Combine("Data", "SingleNameAuthors.xml");
 
         private bool m_isDisposed;
         private Options m_options;

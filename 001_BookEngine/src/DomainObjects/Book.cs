@@ -102,7 +102,7 @@ namespace BookEngine
             }
 
             int i = 0;
-            if (m_options.NameOrder == NameOrder.FirstLast)
+            if (m_options.NameOrder == AuthorNameOrder.FirstNameFirst)
             {
                 foreach (Author author in m_authors)
                 {
@@ -198,9 +198,9 @@ namespace BookEngine
         private void MakeOuputDir()
         {
             if (m_outputDir != null && m_outputDir.Length>0 &&
-                m_outputDir[m_outputDir.Length - 1] != '\\')
+                m_outputDir[m_outputDir.Length - 1] != Path.DirectorySeparatorChar)
             {
-                m_outputDir += @"\";
+                m_outputDir += Path.DirectorySeparatorChar;
             }
             if (m_options.SubdirsGenres && m_genres!=null && m_authors.Count>0)
             {
@@ -214,7 +214,7 @@ namespace BookEngine
                 {
                     if (genreDir != null && genreDir.Length > 0)
                     {
-                        m_outputDir = m_outputDir + genreDir + "\\";
+                        m_outputDir = m_outputDir + genreDir + Path.DirectorySeparatorChar;
                     }
                 }
                 
@@ -222,32 +222,32 @@ namespace BookEngine
             
             if (m_options.SubdirsAuthorsFirstLetter && m_authorsFirstLetter != null)
             {
-                m_outputDir = m_outputDir + m_authorsFirstLetter + "\\";
+                m_outputDir = m_outputDir + m_authorsFirstLetter + Path.DirectorySeparatorChar;
             }
             if (m_options.SubdirsAuthorsName && m_authorsPart != null && m_authorsPart.Length>0)
             {
                 if (m_options.SubdirsAuthorsPrefixSuffix)
                 {
-                    m_outputDir = m_outputDir + m_options.AuthorPrefix + m_authorsPart + m_options.AuthorSuffix + "\\";
+                    m_outputDir = m_outputDir + m_options.AuthorPrefix + m_authorsPart + m_options.AuthorSuffix + Path.DirectorySeparatorChar;
                 }
                 else
                 {
-                    m_outputDir = m_outputDir + m_authorsPart + "\\";
+                    m_outputDir = m_outputDir + m_authorsPart + Path.DirectorySeparatorChar;
                 }
                 
             }
 
             if (m_options.SubdirsSeries && m_series.SeriesName != null && m_series.SeriesName.Length > 0)
             {
-                m_outputDir = m_outputDir + m_options.SeriesPrefix + m_series.SeriesName + m_options.SeriesSuffix + "\\";
+                m_outputDir = m_outputDir + m_options.SeriesPrefix + m_series.SeriesName + m_options.SeriesSuffix + Path.DirectorySeparatorChar;
             }
 
             foreach (OutputOptions.SecondaryOutput output in m_outputOptions.SecondaryOutputs)
             {
                 string outDir = output.Path;
-                if(outDir!=null && outDir.Length>0 && outDir[outDir.Length-1]!='\\')
+                if(outDir!=null && outDir.Length>0 && outDir[outDir.Length-1]!=Path.DirectorySeparatorChar)
                 {
-                    outDir+=@"\";
+                    outDir+=Path.DirectorySeparatorChar;
                 }
                 if(output.AddGenreSubdirs==true && m_genres!=null && m_authors.Count>0)
                 {
@@ -261,29 +261,29 @@ namespace BookEngine
                     {
                         if (genreDir != null && genreDir.Length > 0)
                         {
-                            outDir = outDir + genreDir + "\\";
+                            outDir = outDir + genreDir + Path.DirectorySeparatorChar;
                         }
                     }
                     
                 }
                 if(output.AddAuthorFirstLetterSubdirs==true && m_authorsFirstLetter!=null)
                 {
-                    outDir = outDir + m_authorsFirstLetter + "\\" ;
+                    outDir = outDir + m_authorsFirstLetter + Path.DirectorySeparatorChar;
                 }
                 if(output.AddAuthorSubdirs == true && m_authorsPart!=null && m_authorsPart.Length>0)
                 {
                     if (m_options.SubdirsAuthorsPrefixSuffix)
                     {
-                        outDir = outDir + m_options.AuthorPrefix + m_authorsPart + m_options.AuthorSuffix + "\\";
+                        outDir = outDir + m_options.AuthorPrefix + m_authorsPart + m_options.AuthorSuffix + Path.DirectorySeparatorChar;
                     }
                     else
                     {
-                        outDir = outDir + m_authorsPart + "\\";
+                        outDir = outDir + m_authorsPart + Path.DirectorySeparatorChar;
                     }
                 }
                 if(output.AddSeriesSubdirs == true && m_series.SeriesName!=null && m_series.SeriesName.Length>0)
                 {
-                    outDir = outDir + m_options.SeriesPrefix + m_series.SeriesName + m_options.SeriesSuffix + "\\";
+                    outDir = outDir + m_options.SeriesPrefix + m_series.SeriesName + m_options.SeriesSuffix + Path.DirectorySeparatorChar;
                 }
                 m_secondayOutDirs.Add(outDir);
             }

@@ -1,6 +1,6 @@
 namespace BookEngine {
 	using System;
-	using BookEngine.Genres;
+	using Genres;
 	using System.Text.RegularExpressions;
 	using SingleNames;
 

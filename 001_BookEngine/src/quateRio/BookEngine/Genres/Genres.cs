@@ -8,7 +8,7 @@ namespace BookEngine.Genres
 	public class Genres : System.IDisposable
 	{
 		private bool				m_isDisposed;
-		private const string		m_aurhorsSavePath	= @".\Databases\Authors.xml";
+		private static readonly string	m_aurhorsSavePath	= Path.Combine(".", "Databases", "Authors.xml");
 
 		private AuthorsDataSet		m_authorsDs;
 
