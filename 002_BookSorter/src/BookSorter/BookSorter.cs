@@ -6,7 +6,7 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
-using Symevel.BookEngine;
+using BookEngine;
 using Symevel.BookSorter.Properties;
 using Symevel.BookSorter.VersionCheck;
 
@@ -205,8 +205,8 @@ namespace Symevel.BookSorter
 
 
             // setup screens
-            m_currentSubformIndex = BookEngine.SubFormIndex.SubFormInput;
-            m_oldSubformIndex = BookEngine.SubFormIndex.SubFormInput;
+            m_currentSubformIndex = BookEngine.SubFormIndex.InputIndex;
+            m_oldSubformIndex = BookEngine.SubFormIndex.InputIndex;
         }
 
         /// <summary>
@@ -228,10 +228,10 @@ namespace Symevel.BookSorter
 
             // save the old subform index.
             // WE DON'T SAVE ALL THE HASSLES with Progress/Preview/Results
-            if ((m_currentSubformIndex != BookEngine.SubFormIndex.SubFormGetBooksProgress) &&
-                (m_currentSubformIndex != BookEngine.SubFormIndex.SubFormMoveFilesProgress) &&
-                (m_currentSubformIndex != BookEngine.SubFormIndex.SubFormPreview) &&
-                (subFormIndex != (int)BookEngine.SubFormIndex.SubFormResults))
+            if ((m_currentSubformIndex != BookEngine.SubFormIndex.ProgressIndex) &&
+                (m_currentSubformIndex != BookEngine.SubFormIndex.MoveFilesIndex) &&
+                (m_currentSubformIndex != BookEngine.SubFormIndex.PreviewIndex) &&
+                (subFormIndex != (int)BookEngine.SubFormIndex.ResultsIndex))
             {
                 m_oldSubformIndex = m_currentSubformIndex;
             }
@@ -239,10 +239,10 @@ namespace Symevel.BookSorter
 
             // save current subform - user preference! 
             // WE DON'T SAVE Progress/Preview/Results
-            if ((subFormIndex != (int)BookEngine.SubFormIndex.SubFormGetBooksProgress) &&
-                (subFormIndex != (int)BookEngine.SubFormIndex.SubFormMoveFilesProgress) &&
-                (subFormIndex != (int)BookEngine.SubFormIndex.SubFormPreview) &&
-                (subFormIndex != (int)BookEngine.SubFormIndex.SubFormResults))
+            if ((subFormIndex != (int)BookEngine.SubFormIndex.ProgressIndex) &&
+                (subFormIndex != (int)BookEngine.SubFormIndex.MoveFilesIndex) &&
+                (subFormIndex != (int)BookEngine.SubFormIndex.PreviewIndex) &&
+                (subFormIndex != (int)BookEngine.SubFormIndex.ResultsIndex))
             {
                 m_bookEngine.InterfaceOptions.CurrentSubformIndex = (BookEngine.SubFormIndex)subFormIndex;
             }
@@ -271,7 +271,7 @@ namespace Symevel.BookSorter
             // display the subform
             switch (subFormIndex)
             {
-                case (int)SubFormIndex.SubFormInput:
+                case (int)SubFormIndex.InputIndex:
 
                     m_toolStripButtonInput.Checked = true;
                     m_toolStripButtonOutput.Checked = false;
@@ -292,7 +292,7 @@ namespace Symevel.BookSorter
                     m_kryptonHeaderGroup.ValuesPrimary.Image = Resources.header_input;
                     break;
 
-                case (int)SubFormIndex.SubFormOutput:
+                case (int)SubFormIndex.OutputIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = true;
@@ -314,7 +314,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormOperations:
+                case (int)SubFormIndex.OperationsIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -336,7 +336,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormCase:
+                case (int)SubFormIndex.CaseIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -358,7 +358,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormGenres:
+                case (int)SubFormIndex.GenresIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -380,7 +380,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormPreSubstitutions:
+                case (int)SubFormIndex.PresubstitutionsIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -402,7 +402,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormPreview:
+                case (int)SubFormIndex.PreviewIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -424,7 +424,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormGetBooksProgress: // task in progress...
+                case (int)SubFormIndex.ProgressIndex: // task in progress...
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -446,7 +446,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormMoveFilesProgress: // task in progress...
+                case (int)SubFormIndex.MoveFilesIndex: // task in progress...
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -468,7 +468,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormLog:
+                case (int)SubFormIndex.LogIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -490,7 +490,7 @@ namespace Symevel.BookSorter
                     break;
 
 
-                case (int)SubFormIndex.SubFormResults:
+                case (int)SubFormIndex.ResultsIndex:
 
                     m_toolStripButtonInput.Checked = false;
                     m_toolStripButtonOutput.Checked = false;
@@ -659,7 +659,7 @@ namespace Symevel.BookSorter
             {
                 MessageBox.Show("Please, specify the input directory(ies)", "error", MessageBoxButtons.OK);
                 // move to subform input
-                ShowPrimarySubForm((int)SubFormIndex.SubFormInput);
+                ShowPrimarySubForm((int)SubFormIndex.InputIndex);
                 return;
             }
 
@@ -670,7 +670,7 @@ namespace Symevel.BookSorter
                 !Directory.Exists(m_bookEngine.OutOptions.PrimaryPath))
             {
                 MessageBox.Show("Please, specify the output directory", "error", MessageBoxButtons.OK);
-                ShowPrimarySubForm((int)SubFormIndex.SubFormOutput);
+                ShowPrimarySubForm((int)SubFormIndex.OutputIndex);
                 return;
             }
             
@@ -685,7 +685,7 @@ namespace Symevel.BookSorter
 
             // progress bar in another thread (BackgroungWorker)
             // switch to subform progress in progress (stop bouncing!)
-            ShowPrimarySubForm((int) SubFormIndex.SubFormGetBooksProgress);
+            ShowPrimarySubForm((int) SubFormIndex.ProgressIndex);
             m_allowSubformChange = false;
         }
 
@@ -718,7 +718,7 @@ namespace Symevel.BookSorter
 
                 // allow subform change
                 m_allowSubformChange = true;
-                ShowPrimarySubForm((int)SubFormIndex.SubFormPreview);
+                ShowPrimarySubForm((int)SubFormIndex.PreviewIndex);
                 m_allowSubformChange = false;
                 return;
             }
@@ -752,7 +752,7 @@ namespace Symevel.BookSorter
             {
                 // switch to subform progress in progress (stop bouncing!)
                 m_allowSubformChange = true;
-                ShowPrimarySubForm((int)SubFormIndex.SubFormGetBooksProgress);
+                ShowPrimarySubForm((int)SubFormIndex.ProgressIndex);
                 m_allowSubformChange = false;
 
                 m_moveFilesWorker.RunWorkerAsync(m_frmPreview.Books);
@@ -777,8 +777,9 @@ namespace Symevel.BookSorter
             m_allowSubformChange = true;
 
             m_frmResults.ShowResults(m_moveFilesWorker.Results);
+            m_frmLog.AddResults(m_moveFilesWorker.Results, m_bookEngine.OptionsProp.FileOperationProp);
 
-            ShowPrimarySubForm((int)SubFormIndex.SubFormResults);
+            ShowPrimarySubForm((int)SubFormIndex.ResultsIndex);
         }
 
 
@@ -951,67 +952,67 @@ namespace Symevel.BookSorter
 
         private void ToolStripButtonInput_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormInput);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.InputIndex);
         }
 
         private void ToolStripButtonOutput_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormOutput);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.OutputIndex);
         }
 
         private void ToolStripButtonOperations_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormOperations);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.OperationsIndex);
         }
 
         private void ToolStripButtonGenres_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormGenres);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.GenresIndex);
         }
 
         private void ToolStripButtonCase_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormCase);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.CaseIndex);
         }
 
         private void ToolStripButtonPreSubstitutions_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormPreSubstitutions);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.PresubstitutionsIndex);
         }
 
         private void InputToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormInput);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.InputIndex);
         }
 
         private void OutputToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormOutput);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.OutputIndex);
         }
 
         private void ToolStripMenuItemOperations_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)SubFormIndex.SubFormOperations);
+            ShowPrimarySubForm((int)SubFormIndex.OperationsIndex);
         }
 
         private void ToolStripMenuItemGenres_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormGenres);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.GenresIndex);
         }
 
         private void ToolStripMenuItemCase_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormCase);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.CaseIndex);
         }
 
         private void PreSubstitutionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormPreSubstitutions);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.PresubstitutionsIndex);
         }
 
         private void ToolStripMenuItemLog_Click(object sender, EventArgs e)
         {
-            ShowPrimarySubForm((int)BookEngine.SubFormIndex.SubFormLog);
+            ShowPrimarySubForm((int)BookEngine.SubFormIndex.LogIndex);
         }
 
         private void ToolStripMenuItemOffice2003_Click(object sender, EventArgs e)

@@ -82,13 +82,13 @@ namespace Symevel.BookSorter
 
             switch(m_options.NameOrder)
             {
-                case BookEngine.AuthorNameOrder.FNF: // FNF or LNF
+                case BookEngine.AuthorNameOrder.FirstNameFirst: // FNF or LNF
                     {
                         m_radioButtonFnf.Checked = true;
                         m_radioButtonLnf.Checked = false;
                         break;
                     }
-                case BookEngine.AuthorNameOrder.LNF:
+                case BookEngine.AuthorNameOrder.LastNameFirst:
                     {
                         m_radioButtonFnf.Checked = false;
                         m_radioButtonLnf.Checked = true;
@@ -241,7 +241,7 @@ namespace Symevel.BookSorter
         /// <param name="e"></param>
         private void RadioButtonFnf_CheckedChanged(object sender, EventArgs e)
         {
-            m_options.NameOrder = BookEngine.AuthorNameOrder.FNF;            
+            m_options.NameOrder = BookEngine.AuthorNameOrder.FirstNameFirst;            
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace Symevel.BookSorter
         /// <param name="e"></param>
         private void RadioButtonLnf_CheckedChanged(object sender, EventArgs e)
         {
-            m_options.NameOrder = BookEngine.AuthorNameOrder.LNF;
+            m_options.NameOrder = BookEngine.AuthorNameOrder.LastNameFirst;
         }
 
         /// <summary>

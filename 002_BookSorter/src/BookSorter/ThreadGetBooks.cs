@@ -79,7 +79,7 @@ namespace Symevel.BookSorter
                     this.ReportProgress(percentageComplete, report);
 
                     Book book = null;
-                    if (this.m_bookEngine.GetBook(iFile.FilePath, iFile.FileName, out book) && book != null)
+                    if (this.m_bookEngine.GetBook(iFile.FilePath, iFile.FileName, ref book) && book != null)
                     {
                         this.m_books.Add(book);
                     }

@@ -55,6 +55,32 @@ namespace Symevel.BookSorter
             m_dataGridViewPreSubstitutions.Columns[2].ValueType = typeof(ReplaceType);
             m_dataGridViewPreSubstitutions.Columns[3].ValueType = typeof(bool);
             m_dataGridViewPreSubstitutions.Columns[4].ValueType = typeof(bool);
+
+            // Mono's DataGridView raises none of DefaultValuesNeeded, RowValidated and UserDeletedRow:
+            // do their work from RowEnter, RowLeave and RowsRemoved
+            if( System.Type.GetType( "Mono.Runtime" ) != null )
+            {
+                m_dataGridViewPreSubstitutions.RowEnter += new DataGridViewCellEventHandler( DataGridViewPreSubstitutions_RowEnter );
+                m_dataGridViewPreSubstitutions.RowLeave += new DataGridViewCellEventHandler( DataGridViewPreSubstitutions_RowValidated );
+                m_dataGridViewPreSubstitutions.RowsRemoved += new DataGridViewRowsRemovedEventHandler( DataGridViewPreSubstitutions_RowsRemoved );
+            }
+        }
+
+        private void DataGridViewPreSubstitutions_RowEnter(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewRow row = m_dataGridViewPreSubstitutions.Rows[e.RowIndex];
+            if( row.IsNewRow )
+                DataGridViewPreSubstitutions_DefaultValuesNeeded( sender, new DataGridViewRowEventArgs( row ) );
+        }
+
+        private void DataGridViewPreSubstitutions_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            if( m_preSubstitutions == null )
+                return;
+            List<PreSubstitution> shown = new List<PreSubstitution>();
+            foreach( DataGridViewRow row in m_dataGridViewPreSubstitutions.Rows )
+                shown.Add( row.Tag as PreSubstitution );
+            m_preSubstitutions.PreSubstitutionsProp.RemoveAll( preSubstitution => !shown.Contains( preSubstitution ) );
         }
 
         public void ChangeFonts(InterfaceOptions interfaceOptions)
@@ -77,8 +103,8 @@ namespace Symevel.BookSorter
 
                     DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell) row.Cells[(int)GridCellIndices.TypeIndex];
                     cell.ValueType = typeof(ReplaceType);
-                    cell.Items.Add(ReplaceType.NormalText);
-                    cell.Items.Add(ReplaceType.Wildcards);
+                    cell.Items.Add(ReplaceType.Normal);
+                    cell.Items.Add(ReplaceType.Regex);
                     cell.Value = preSubstitution.Type;
                     
                     row.Cells[(int)GridCellIndices.GlobalIndex].Value = preSubstitution.ReplaceGlobal;
@@ -151,9 +177,9 @@ namespace Symevel.BookSorter
             DataGridViewComboBoxCell cell = (DataGridViewComboBoxCell) e.Row.Cells[(int)GridCellIndices.TypeIndex];
             cell.ValueType = typeof(ReplaceType);
             cell.Items.Clear();
-            cell.Items.Add(ReplaceType.NormalText);
-            cell.Items.Add(ReplaceType.Wildcards);
-            cell.Value = ReplaceType.Wildcards;
+            cell.Items.Add(ReplaceType.Normal);
+            cell.Items.Add(ReplaceType.Regex);
+            cell.Value = ReplaceType.Regex;
             e.Row.Cells[(int)GridCellIndices.GlobalIndex].Value = false;
             e.Row.Cells[(int)GridCellIndices.IgnoreCaseIndex].Value = true;
         }

@@ -127,7 +127,7 @@ namespace Symevel.BookSorter.VersionCheck
 
                 if (newVersionNumber > currentVersionNumber)
                 {
-                    
+                    isNewVersion = true;
                     return true;
                 }
             }
