@@ -75,6 +75,8 @@ namespace BookSorter.Tests
                 DataGridView log = Part<DataGridView>(main.Get<FormLog>("m_frmLog"), "m_dataGridViewLog");
                 Assert.Equal(new[] { "Move", "Move" }, log.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[2].FormattedValue));
                 Assert.True(main.Get<ToolStripButton>("m_toolStripButtonStart").Enabled);
+                FormWorkerProgress progress = main.Get<FormWorkerProgress>("m_frmGetBooksProgress");
+                Assert.Equal(new[] { "Done.", "2 files" }, new[] { Part<Label>(progress, "m_labelPhase").Text, Part<Label>(progress, "m_labelCount").Text });
             }
         }
 
