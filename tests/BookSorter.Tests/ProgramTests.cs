@@ -176,10 +176,15 @@ namespace BookSorter.Tests
                 Assert.Equal("Science Fiction", genreGrid.Rows[0].Cells["Directory"].Value);
                 Assert.Equal("Isaac Asimov", authorGrid.Rows[0].Cells["Name"].Value);
 
-                genreGrid.CurrentCell = genreGrid.Rows[0].Cells["Directory"];
-                genreGrid.BeginEdit(true);
-                genreGrid.EditingControl.Text = "Hard SF";
-                genreGrid.CurrentCell = genreGrid.Rows[1].Cells["Directory"];
+                Type(genreGrid, 0, "Directory", "Hard SF");
+                // new rows, typed in as the user does: the cell moves on after each value
+                Type(genreGrid, 2, "ID", "3");
+                Type(genreGrid, 2, "Directory", "Horror");
+                Type(authorGrid, 6, "Name", "Stephen King");
+                Type(authorGrid, 6, "Genre1", "3");
+                Type(authorGrid, 7, "Genre1", "2");
+                genreGrid.CurrentCell = genreGrid.Rows[0].Cells["ID"];
+                authorGrid.CurrentCell = authorGrid.Rows[0].Cells["Name"];
                 authorGrid.CurrentCell = authorGrid.Rows[5].Cells["Name"];
                 authorGrid.Rows[5].Selected = true;
                 MainWindow.Call(authorGrid, "ProcessDeleteKey", Keys.Delete);
@@ -188,11 +193,25 @@ namespace BookSorter.Tests
                 string saved = File.ReadAllText(Path.Combine("Databases", "Authors.xml"));
                 Assert.Contains("<Directory>Hard SF</Directory>", saved);
                 Assert.DoesNotContain("Agatha Christie", saved);
+                Assert.Contains("<ID>3</ID>\n    <Directory>Horror</Directory>", saved.Replace("\r", ""));
+                Assert.Contains("<Name>Stephen King</Name>\n    <Genre1>3</Genre1>", saved.Replace("\r", ""));
+                // an author without a name is not written
+                Assert.Equal(6, saved.Split(new[] { "<author>" }, System.StringSplitOptions.None).Length - 1);
                 main.Engine.OutOptions.PrimaryPath = work.Dir("out");
                 Book book = null;
-                main.Engine.GetBook(Path.Combine(work.Root, "Isaac Asimov - Nightfall.pdf"), "Isaac Asimov - Nightfall.pdf", ref book);
-                Assert.Contains(Path.DirectorySeparatorChar + "Hard SF" + Path.DirectorySeparatorChar, book.OutputDir);
+                main.Engine.GetBook(Path.Combine(work.Root, "Stephen King - It.pdf"), "Stephen King - It.pdf", ref book);
+                Assert.Contains(Path.DirectorySeparatorChar + "Horror" + Path.DirectorySeparatorChar, book.OutputDir);
+
+                main.Form.Close();
+                Assert.Equal(saved, File.ReadAllText(Path.Combine("Databases", "Authors.xml")));
             }
+        }
+
+        private static void Type(DataGridView grid, int row, string column, string text)
+        {
+            grid.CurrentCell = grid.Rows[row].Cells[column];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
         }
 
         [Fact]
