@@ -78,11 +78,11 @@ namespace BookSorter.Tests
         }
 
         [Theory]
-        [InlineData(".zip", false, "Isaac Asimov - Nightfall{0}")]
-        [InlineData(".zip", true, "Isaac Asimov - Nightfall (html){0}")]
-        [InlineData(".rar", false, "Isaac Asimov - Nightfall{0}")]
-        [InlineData(".rar", true, "Isaac Asimov - Nightfall (html){0}")]
-        public void GetBook_ReadsTheBookTypeFromInsideZipAndRarArchives(string extension, bool enforce, string nameFormat)
+        [InlineData(".zip", false, "Isaac Asimov - Nightfall{0}", "[PDF]")]
+        [InlineData(".zip", true, "Isaac Asimov - Nightfall (html){0}", "[PDF, HTML]")]
+        [InlineData(".rar", false, "Isaac Asimov - Nightfall{0}", "[PDF]")]
+        [InlineData(".rar", true, "Isaac Asimov - Nightfall (html){0}", "[PDF, HTML]")]
+        public void GetBook_ReadsTheBookTypeFromInsideZipAndRarArchives(string extension, bool enforce, string nameFormat, string types)
         {
             string fileName = string.Format(nameFormat, extension);
             if (extension == ".zip")
@@ -95,7 +95,15 @@ namespace BookSorter.Tests
             }
             m_engine.OptionsProp.EnforceArchiveCheckForBookType = enforce;
 
-            Assert.Equal("Isaac Asimov - Nightfall [pdf]" + extension, GetBook(fileName).OutputFileName);
+            Assert.Equal("Isaac Asimov - Nightfall " + types + extension, GetBook(fileName).OutputFileName);
+        }
+
+        [Fact]
+        public void ArchiveTypes_AMissingArchiveIsNotReadAsAnEmptyOne()
+        {
+            List<string> types;
+            Assert.False(Utility.GetZipFileTypes(Path.Combine(m_work.Root, "missing.zip"), out types));
+            Assert.False(Utility.GetRarFileTypes(Path.Combine(m_work.Root, "missing.rar"), out types));
         }
 
         [Theory]
@@ -124,6 +132,8 @@ namespace BookSorter.Tests
         [InlineData("isaac_asimov_-_the_gods_themselves.pdf", "Isaac Asimov - The Gods Themselves [PDF].pdf")]
         [InlineData("Isaac Asimov - Robot 01 - Caves 02 - The Steel Caves.pdf", "Isaac Asimov - [Robot 01 - Caves 02] - The Steel Caves [PDF].pdf")]
         [InlineData("Isaac Asimov - 03 - The Title.pdf", "Isaac Asimov - [03] - The Title [PDF].pdf")]
+        [InlineData("Isaac Asimov - 03-The Title.pdf", "Isaac Asimov - [03] - The Title [PDF].pdf")]
+        [InlineData("Isaac Asimov - 1984 Foundation 01 - The Title.pdf", "Isaac Asimov - [Foundation 01] - The Title [PDF].pdf")]
         [InlineData("Isaac Asimov - Foundation 01 - Foundation (UC).pdf", "Isaac Asimov - [Foundation 01] - Foundation (v(UC)) [PDF].pdf")]
         [InlineData("Isaac Asimov - Nightfall (pdf).pdf", "Isaac Asimov - Nightfall [PDF].pdf")]
         [InlineData("Terry Pratchett - Mort (html).zip", "Terry Pratchett - Mort [HTML].zip")]
@@ -209,6 +219,19 @@ namespace BookSorter.Tests
                 Assert.Equal(ReplaceType.Regex, rule.Type);
                 Assert.True(rule.ReplaceGlobal);
             }
+        }
+
+        [Fact]
+        public void SaveSettings_ReplacesAnOptionsFileThatCouldNotBeRead()
+        {
+            File.WriteAllText(Path.Combine("Data", "Options.xml"), "not options");
+            using (BookEngine.BookEngine next = new BookEngine.BookEngine())
+            {
+                next.SaveSettings();
+            }
+
+            Options loaded = null;
+            Assert.True(Options.Load(Path.Combine("Data", "Options.xml"), ref loaded));
         }
 
         [Fact]

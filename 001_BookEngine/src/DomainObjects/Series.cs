@@ -24,7 +24,7 @@ namespace BookEngine
         /// <returns>returns oneself</returns>
         public Series MakeSeries(ref String inputName,SeriesCase seriesCase,bool seriesFirstLetterUpper)
         {
-            Regex seriesRx = new Regex(@"(^\d\d{0,2}[^\dnth]{1})", RegexOptions.IgnoreCase);
+            Regex seriesRx = new Regex(@"(^(\d\d{0,2})[^\dnth]{1})", RegexOptions.IgnoreCase);
             if (seriesRx.IsMatch(inputName))
             {
                 Match match = seriesRx.Match(inputName);
@@ -32,7 +32,7 @@ namespace BookEngine
                 inputName = inputName.Substring(match.Groups[1].Value.Length);
                 try
                 {
-                    m_seriesNumber = Convert.ToDouble(match.Groups[1].Value);                
+                    m_seriesNumber = Convert.ToDouble(match.Groups[2].Value);                
                 }
                 catch (InvalidCastException)
                 {
@@ -49,7 +49,7 @@ namespace BookEngine
                 if (seriesRx.IsMatch(inputName))
                 {
                     Match match = seriesRx.Match(inputName);
-                    inputName = inputName.Substring(match.Groups[1].Value.Length);
+                    inputName = inputName.Substring(match.Index + match.Groups[1].Value.Length);
                     inputName = inputName.TrimStart(' ', '-');
                     m_seriesName = match.Groups[2].Value;
                     this.CleanSeries(ref m_seriesName);
@@ -60,7 +60,7 @@ namespace BookEngine
                         match = seriesRx.Match(inputName);
 
                         Match secondMatch = seriesRx.Match(inputName);
-                        inputName = inputName.Substring(secondMatch.Groups[1].Value.Length);
+                        inputName = inputName.Substring(secondMatch.Index + secondMatch.Groups[1].Value.Length);
                         m_subSeriesName = secondMatch.Groups[2].Value;
                         this.CleanSeries(ref m_subSeriesName);
                         m_subSeriesNumber = Convert.ToDouble(match.Groups[3].Value);

@@ -151,21 +151,23 @@ namespace BookEngine
                         foundBookTypes.Add(knownBook.Name.ToLower());
                     }
                 }
+                List<String> archiveBookTypes = new List<string>();
                 if (fileType == FileType.Rar)
                 {
-                    Utility.GetRarFileTypes(filePath, out foundBookTypes);
+                    Utility.GetRarFileTypes(filePath, out archiveBookTypes);
                 }
                 else if(fileType==FileType.Zip)
                 {
-                    Utility.GetZipFileTypes(filePath, out foundBookTypes);
+                    Utility.GetZipFileTypes(filePath, out archiveBookTypes);
                 }
+                foundBookTypes.AddRange(archiveBookTypes);
                 foreach (KnownBookType knownBook in m_knownBookTypes)
                 {
                     foreach (String outName in foundBookTypes)
                     {
                         if (knownBook.IsBookType(outName))
                         {
-                            BookType bookType = new BookType(outName);
+                            BookType bookType = new BookType(knownBook.Name);
                             bookTypes.Add(bookType);
                             break;
                         }
@@ -201,7 +203,7 @@ namespace BookEngine
                             {
                                 if (knownBook.IsBookType(outName))
                                 {
-                                    BookType bookType = new BookType(outName);
+                                    BookType bookType = new BookType(knownBook.Name);
                                     bookTypes.Add(bookType);
                                     break;
                                 }

@@ -66,7 +66,12 @@ namespace BookEngine
             {
                 return false;
             }
-            if (m_inputPaths.Contains(inputPath) && m_inputPaths.Remove(inputPath) == true)
+            if (inputPath[inputPath.Length - 1] == '\\')
+            {
+                inputPath = inputPath.Substring(0, inputPath.Length - 1);
+            }
+            String storedPath = m_inputPaths.Find(path => String.Compare(path, inputPath, true) == 0);
+            if (storedPath != null && m_inputPaths.Remove(storedPath) == true)
             {
                 return true;
             }
@@ -117,7 +122,7 @@ namespace BookEngine
             {
                 if (String.Compare(filter, fileType, true) == 0)
                 {
-                    m_ignoreFiletypes.Remove(fileType);
+                    m_ignoreFiletypes.Remove(filter);
                     return true;
                 }
             }

@@ -115,6 +115,7 @@ namespace BookEngine
             }
             catch (InvalidOperationException)
             {
+                writer.Close();
                 return false;
             }
         }
@@ -140,6 +141,7 @@ namespace BookEngine
             }
             catch (InvalidOperationException)
             {
+                reader.Close();
                 return false;
             }
             reader.Close();

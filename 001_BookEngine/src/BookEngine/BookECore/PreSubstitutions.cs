@@ -37,7 +37,15 @@ namespace BookEngine.Substitutions
                 return false;
             }
 
-            bool result = ReadInput(xmlDoc);
+            bool result;
+            try
+            {
+                result = ReadInput(xmlDoc);
+            }
+            catch (FormatException)
+            {
+                return false;
+            }
             return result;
         }
 
@@ -165,6 +173,14 @@ namespace BookEngine.Substitutions
             {
                 return false;
             }
+            catch (System.IO.IOException)
+            {
+                return false;
+            }
+            catch (UnauthorizedAccessException)
+            {
+                return false;
+            }
 
             return true;
         }
@@ -177,6 +193,7 @@ namespace BookEngine.Substitutions
         /// <returns>True if everything was OK, otherwise False.</returns>
         private bool DoSubstitute(ref String fileName)
         {
+            bool result = true;
             foreach (PreSubstitution presubstitution in m_preSubstitutions)
             {
                 switch (presubstitution.Type)
@@ -185,14 +202,14 @@ namespace BookEngine.Substitutions
                             ReplaceNormal(ref fileName, presubstitution.OldText, presubstitution.NewText, presubstitution.ReplaceGlobal, presubstitution.IgnoreCase);
                         break;
                     case ReplaceType.Regex:
-                        ReplaceRegex(ref fileName, presubstitution.OldText, presubstitution.NewText, presubstitution.ReplaceGlobal, presubstitution.IgnoreCase);
+                        result = ReplaceRegex(ref fileName, presubstitution.OldText, presubstitution.NewText, presubstitution.ReplaceGlobal, presubstitution.IgnoreCase) && result;
                         break;
                     default:
                         break;
                 }
             }
 
-            return true;
+            return result;
         }
 
         private bool ReplaceNormal(ref String fileName, String oldText, String newText, bool replaceGlobal, bool ignoreCase)
@@ -222,7 +239,15 @@ namespace BookEngine.Substitutions
             if (ignoreCase)
                 ro = RegexOptions.IgnoreCase;
 
-            Regex regexRules = new Regex(oldText, ro);
+            Regex regexRules;
+            try
+            {
+                regexRules = new Regex(oldText, ro);
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
 
             if (replaceGlobal)
                 fileName = regexRules.Replace(fileName, newText);

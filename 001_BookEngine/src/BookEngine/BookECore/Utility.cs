@@ -105,7 +105,8 @@ namespace BookEngine
 
             int size;
             IntPtr items;
-            ReadRar(rarPath, out size, out items);
+            if (!ReadRar(rarPath, out size, out items))
+                return false;
             ArchiveFileInfo[] archiveItems = new ArchiveFileInfo[size];
 
             IntPtr tmp = items;
@@ -139,7 +140,8 @@ namespace BookEngine
 
             int size;
             IntPtr items;
-            ReadZip(zipPath, out size, out items);
+            if (!ReadZip(zipPath, out size, out items))
+                return false;
             ArchiveFileInfo[] archiveItems = new ArchiveFileInfo[size];
 
             IntPtr tmp = items;

@@ -89,7 +89,7 @@ namespace BookEngine {
 							break;
 						}
 
-						if(((diff < 3 && length > 12) || (diff < 2 && length < 12)) && diff != -1){
+						if(((diff < 3 && length > 12) || (diff < 2 && length <= 12)) && diff != -1){
 							if(minimum != -1) {
 								if(diff < minimum) {
 									minimum = diff;
