@@ -305,8 +305,17 @@ namespace Symevel.BookSorter
                     }
                 case PreviewOptions.ReplaceMode.Regex:
                     {
-                        Regex regex = new Regex(search, (m_previewOptions.IgnoreCase) ?
-                            RegexOptions.IgnoreCase : RegexOptions.Singleline);
+                        Regex regex;
+                        try
+                        {
+                            regex = new Regex(search, (m_previewOptions.IgnoreCase) ?
+                                RegexOptions.IgnoreCase : RegexOptions.Singleline);
+                        }
+                        catch (ArgumentException ex)
+                        {
+                            MessageBox.Show(ex.Message, "error", MessageBoxButtons.OK);
+                            return;
+                        }
 
                         // Δες όλα τα δεδομένα του DataGridView
                         foreach (DataGridViewRow row in m_dataGridViewPreview.Rows)

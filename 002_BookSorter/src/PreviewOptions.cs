@@ -60,12 +60,20 @@ namespace Symevel.BookSorter
 
             try
             {
-                using (Stream reader = new FileStream(inputPath, FileMode.Open))
+                using (Stream reader = new FileStream(inputPath, FileMode.Open, FileAccess.Read))
                 {
                     options = (PreviewOptions)new XmlSerializer(typeof(PreviewOptions)).Deserialize(reader);
                 }
             }
             catch (InvalidOperationException)
+            {
+                return false;
+            }
+            catch (IOException)
+            {
+                return false;
+            }
+            catch (UnauthorizedAccessException)
             {
                 return false;
             }

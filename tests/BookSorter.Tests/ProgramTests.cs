@@ -237,6 +237,13 @@ namespace BookSorter.Tests
                 Assert.True(rule.IgnoreCase);
                 Assert.False(rule.ReplaceGlobal);
 
+                // a new row with only its new text typed in, or only its old text, is no rule
+                Type(grid, 1, "NewText", "x");
+                grid.CurrentCell = grid.Rows[1].Cells[2];
+                Type(grid, 2, "OldText", "y");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Assert.Single(main.Engine.PreSubstitutionsProp.PreSubstitutionsProp);
+
                 grid.CurrentCell = grid.Rows[0].Cells[1];
                 grid.BeginEdit(true);
                 grid.EditingControl.Text = "final";

@@ -117,6 +117,11 @@ namespace BookSorter.Tests
                 Part<RadioButton>(preview, "m_rbRegex").Checked = true;
                 Part<RadioButton>(preview, "m_rbDir").Checked = true;
                 Part<CheckBox>(preview, "m_cbIgnoreCase").Checked = true;
+                string refused = null;
+                MainWindow.OnDialog(dialog => dialog.Text == "error", dialog => { refused = dialog.Text; dialog.Close(); });
+                Part<TextBox>(preview, "m_tbFind").Text = "science f[a-z";
+                Part<Button>(preview, "m_btnReplace").PerformClick();
+                Assert.Equal("error", refused);
                 Part<TextBox>(preview, "m_tbFind").Text = "science f[a-z]+";
                 Part<TextBox>(preview, "m_tbReplace").Text = "SF";
                 Part<Button>(preview, "m_btnReplace").PerformClick();
@@ -128,6 +133,8 @@ namespace BookSorter.Tests
                 Assert.True(main.Get<Input>("m_frmInput").Visible);
                 Assert.True(main.Get<ToolStripButton>("m_toolStripButtonStart").Enabled);
                 Assert.True(File.Exists(Path.Combine(input, "Isaac Asimov - Nightfall.pdf")));
+                // the kept choices are read while another program has the file open for reading
+                using (new FileStream(Path.Combine("Data", "PreviewOptions.dat"), FileMode.Open, FileAccess.Read, FileShare.Read))
                 using (Preview next = new Preview())
                 {
                     next.Show();

@@ -630,6 +630,7 @@ namespace Symevel.BookSorter
                 m_bookEngine.InterfaceOptions = frmOptions.InterfaceOptions;
                 ChangeFonts();
             }
+            frmOptions.Dispose();
         }
 
 
@@ -1054,6 +1055,7 @@ namespace Symevel.BookSorter
         {
             About frmAbout = new About();
             frmAbout.ShowDialog();
+            frmAbout.Dispose();
         }
 
         private void toolStripMenuItemCheckForNewVersion_Click(object sender, EventArgs e)
@@ -1074,6 +1076,7 @@ namespace Symevel.BookSorter
             {
                 Version vform = new Version(hasNewVersion, curVerString, verString, verLink, infoLink, fileSize);
                 vform.ShowDialog();
+                vform.Dispose();
             }
             else
             {

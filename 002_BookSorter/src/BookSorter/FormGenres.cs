@@ -130,14 +130,16 @@ namespace Symevel.BookSorter
         }
 
         /// <summary>
-        /// Writes the database in the background, after any write still running.
+        /// Writes a copy of the database, taken now, in the background, after any write still running.
         /// </summary>
         private void Database_Changed(object sender, DataRowChangeEventArgs e)
         {
+            BookEngine.Genres.Genres snapshot = new BookEngine.Genres.Genres();
+            snapshot.AuthorsDs = (BookEngine.Genres.AuthorsDataSet)m_genres.AuthorsDs.Copy();
             if (m_saveTask == null)
-                m_saveTask = Task.Run(new Action(m_genres.SaveData));
+                m_saveTask = Task.Run(new Action(snapshot.SaveData));
             else
-                m_saveTask = m_saveTask.ContinueWith(task => m_genres.SaveData());
+                m_saveTask = m_saveTask.ContinueWith(task => snapshot.SaveData());
         }
     }
 }

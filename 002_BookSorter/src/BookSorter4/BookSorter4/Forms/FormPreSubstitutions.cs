@@ -56,12 +56,12 @@ namespace Symevel.BookSorter
             m_dataGridViewPreSubstitutions.Columns[3].ValueType = typeof(bool);
             m_dataGridViewPreSubstitutions.Columns[4].ValueType = typeof(bool);
 
-            // Mono's DataGridView raises none of DefaultValuesNeeded, RowValidated and UserDeletedRow:
-            // do their work from RowEnter, RowLeave and RowsRemoved
+            // Mono's DataGridView raises none of DefaultValuesNeeded, RowValidating, RowValidated and UserDeletedRow:
+            // do their work from RowEnter, CellEndEdit (once both texts are filled in) and RowsRemoved
             if( System.Type.GetType( "Mono.Runtime" ) != null )
             {
                 m_dataGridViewPreSubstitutions.RowEnter += new DataGridViewCellEventHandler( DataGridViewPreSubstitutions_RowEnter );
-                m_dataGridViewPreSubstitutions.RowLeave += new DataGridViewCellEventHandler( DataGridViewPreSubstitutions_RowValidated );
+                m_dataGridViewPreSubstitutions.CellEndEdit += new DataGridViewCellEventHandler( DataGridViewPreSubstitutions_RowFilledIn );
                 m_dataGridViewPreSubstitutions.RowsRemoved += new DataGridViewRowsRemovedEventHandler( DataGridViewPreSubstitutions_RowsRemoved );
             }
         }
@@ -71,6 +71,15 @@ namespace Symevel.BookSorter
             DataGridViewRow row = m_dataGridViewPreSubstitutions.Rows[e.RowIndex];
             if( row.IsNewRow )
                 DataGridViewPreSubstitutions_DefaultValuesNeeded( sender, new DataGridViewRowEventArgs( row ) );
+        }
+
+        private void DataGridViewPreSubstitutions_RowFilledIn(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridViewRow row = m_dataGridViewPreSubstitutions.Rows[e.RowIndex];
+            string oldText = row.Cells[(int)GridCellIndices.OldTextIndex].Value as string;
+            if( oldText != null && oldText != "" && oldText != "<enter old string>" &&
+                !"<enter new string>".Equals( row.Cells[(int)GridCellIndices.NewTextIndex].Value ) )
+                DataGridViewPreSubstitutions_RowValidated( sender, e );
         }
 
         private void DataGridViewPreSubstitutions_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
@@ -202,30 +211,23 @@ namespace Symevel.BookSorter
             DataGridViewRow row = m_dataGridViewPreSubstitutions.Rows[e.RowIndex];
             if( row.IsNewRow )
                 return;
-            if( e.ColumnIndex == (int) GridCellIndices.OldTextIndex )
+            DataGridViewCell oldTextCell = row.Cells[(int) GridCellIndices.OldTextIndex];
+            if( oldTextCell.Value == null || 
+                ((string)oldTextCell.Value).CompareTo( "<enter old string>" ) == 0 ||
+                ((string)oldTextCell.Value).CompareTo( "" ) == 0 )
             {
-                if( row.Cells[e.ColumnIndex].Value == null || 
-                    ((string)row.Cells[e.ColumnIndex].Value).CompareTo( "<enter old string>" ) == 0 ||
-                    ((string)row.Cells[e.ColumnIndex].Value).CompareTo( "" ) == 0 )
+                MessageBox.Show( "Please, specify the text for the old string", "Error!", MessageBoxButtons.OK );
+                e.Cancel = true;
+                return;
+            }
+            DataGridViewCell newTextCell = row.Cells[(int) GridCellIndices.NewTextIndex];
+            if( newTextCell.Value != null )
+            {
+                if( ((string)newTextCell.Value).CompareTo( "<enter new string>" ) == 0 )
                 {
-                    MessageBox.Show( "Please, specify the text for the old string", "Error!", MessageBoxButtons.OK );
+                    MessageBox.Show( "Please, specify the text for the new string", "Error!", MessageBoxButtons.OK );
                     e.Cancel = true;
                     return;
-                }
-            }
-            else
-            {
-                if( e.ColumnIndex == (int) GridCellIndices.NewTextIndex )
-                {
-                    if( row.Cells[e.ColumnIndex].Value != null )
-                    {
-                        if( ((string)row.Cells[e.ColumnIndex].Value).CompareTo( "<enter new string>" ) == 0 )
-                        {
-                            MessageBox.Show( "Please, specify the text for the new string", "Error!", MessageBoxButtons.OK );
-                            e.Cancel = true;
-                            return;
-                        }
-                    }
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace Symevel.BookSorter
                 {
                     throw new ArgumentException("Invalid cell type, StatusColumns can only contain StatusCells");
                 }
-                
+                base.CellTemplate = value;
             }
         }
     }

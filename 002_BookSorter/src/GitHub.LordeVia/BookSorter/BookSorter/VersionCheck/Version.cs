@@ -33,6 +33,10 @@ namespace Symevel.BookSorter.VersionCheck
             {   
                 return false;
             }
+            finally
+            {
+                wc.Dispose();
+            }
 
             if (versionString.Length > 0)
             {
