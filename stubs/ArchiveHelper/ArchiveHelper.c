@@ -1,6 +1,6 @@
 /*
  * Replacement for the missing native Windows library ArchiveHelper.dll used by
- * BookEngine/BookECore/Utility.cs. Archive listing is handed on to Debian's
+ * 001_BookEngine/src/BookEngine/Utility.cs. Archive listing is handed on to Debian's
  * libarchive. Build it into libArchiveHelper.so next to BookEngine.dll:
  *     gcc -shared -fPIC -O2 -o libArchiveHelper.so ArchiveHelper.c -larchive
  * Strings are UTF-16 (CharSet.Unicode); each listed entry is a record of
