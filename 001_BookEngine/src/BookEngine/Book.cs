@@ -111,11 +111,11 @@ namespace BookEngine
                         m_outputFileName = m_outputFileName + spaceSeparator + m_options.AurhorsSeparator + spaceSeparator;
                         m_authorsPart = m_authorsPart + spaceSeparator + m_options.AurhorsSeparator + spaceSeparator;
                     }
-                    string outAuthorsLastName=null;
-                    m_outputFileName += author.GetName(m_options.NameOrder,m_options.SpacesOperation,out outAuthorsLastName);
-                    if (outAuthorsLastName != null)
+                    string outAuthorDir=null;
+                    m_outputFileName += author.GetName(m_options.NameOrder,m_options.SpacesOperation,out outAuthorDir);
+                    if (outAuthorDir != null)
                     {
-                        m_authorsPart += outAuthorsLastName;
+                        m_authorsPart += outAuthorDir;
                     }
                     i++;
                     if (i == 1 && author.FirstName.Length > 0)
@@ -133,11 +133,11 @@ namespace BookEngine
                         m_outputFileName = m_outputFileName + spaceSeparator + m_options.AurhorsSeparator + spaceSeparator;
                         m_authorsPart = m_authorsPart + spaceSeparator + m_options.AurhorsSeparator + spaceSeparator;
                     }
-                    string outAuthorsLastName = null;
-                    m_outputFileName += author.GetName(m_options.NameOrder, m_options.SpacesOperation, out outAuthorsLastName);
-                    if (outAuthorsLastName != null)
+                    string outAuthorDir = null;
+                    m_outputFileName += author.GetName(m_options.NameOrder, m_options.SpacesOperation, out outAuthorDir);
+                    if (outAuthorDir != null)
                     {
-                        m_authorsPart +=  outAuthorsLastName;
+                        m_authorsPart +=  outAuthorDir;
                     }
                     i++;
                     if (i == 1 && author.LastName.Length > 0)

@@ -120,8 +120,7 @@ namespace BookEngine
                         }
                 }
             }
-            ReadOnlyCollection<BookType> outBookTypes = new ReadOnlyCollection<BookType>(bookTypes);
-            return outBookTypes;
+            return new ReadOnlyCollection<BookType>(bookTypes);
         }
 
 

@@ -51,8 +51,7 @@ namespace BookEngine
                 Regex typeRegexp = new Regex(bookRegexp, RegexOptions.IgnoreCase);
                 if (typeRegexp.IsMatch(name))
                 {
-                    String cleaned=typeRegexp.Replace(name, "", 1);
-                    return cleaned;
+                    return typeRegexp.Replace(name, "", 1);
                 }
             }
             return null;

@@ -57,13 +57,11 @@ namespace BookEngine
 
                     if (seriesRx.IsMatch(inputName))
                     {
-                        match = seriesRx.Match(inputName);
-
                         Match secondMatch = seriesRx.Match(inputName);
                         inputName = inputName.Substring(secondMatch.Index + secondMatch.Groups[1].Value.Length);
                         m_subSeriesName = secondMatch.Groups[2].Value;
                         this.CleanSeries(ref m_subSeriesName);
-                        m_subSeriesNumber = Convert.ToDouble(match.Groups[3].Value);
+                        m_subSeriesNumber = Convert.ToDouble(secondMatch.Groups[3].Value);
 
                     }
                 }

@@ -21,7 +21,7 @@ namespace BookEngine
         private static extern bool ReadRar(String rarPath, out int size, out IntPtr outArray);
 
         [DllImport("ArchiveHelper.dll", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
-        private static extern bool ReadZip(String rarPath, out int size, out IntPtr outArray);
+        private static extern bool ReadZip(String zipPath, out int size, out IntPtr outArray);
 
         [DllImport("ArchiveHelper.dll", CharSet = CharSet.Unicode, CallingConvention = CallingConvention.StdCall)]
         private static extern int LevenshteinDistance(String first, String second);

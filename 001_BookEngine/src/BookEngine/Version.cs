@@ -47,7 +47,6 @@ namespace BookEngine
                 Regex expression2 = new Regex(@"\(uc\)", RegexOptions.IgnoreCase);
                 if (expression2.IsMatch(name))
                 {
-                    Match match = expression2.Match(name);
                     m_version = "(UC)";
                     m_versionNum = 0;
                     name = expression2.Replace(name, "", 1);

@@ -58,22 +58,20 @@ namespace BookEngine.Genres
 
 			genreDir			= "";
 
-			foreach(AuthorsDataSet.authorRow akRow in m_authorsDs.author.Rows){
-				string name		= akRow.Name;
+			foreach(AuthorsDataSet.authorRow authorRow in m_authorsDs.author.Rows){
+				string name		= authorRow.Name;
 				// Remove spaces, dots and comma because our files can be with dots or other separators.
 				name			= name.Replace(" ", "");
 				name			= name.Replace(".", "");
 				name			= name.Replace(",", "");
 
 				if(String.Compare(authorName, name, true) == 0){
-					if(akRow.IsGenre1Null()){
+					if(authorRow.IsGenre1Null()){
 						return false;
 					}
 					
-					AuthorsDataSet.genreDataTable genTable	= m_authorsDs.genre;
-
-					foreach(AuthorsDataSet.genreRow genRow in genTable.Rows) {
-						if(genRow.ID == akRow.Genre1 && !genRow.IsDirectoryNull()){
+					foreach(AuthorsDataSet.genreRow genRow in m_authorsDs.genre.Rows) {
+						if(genRow.ID == authorRow.Genre1 && !genRow.IsDirectoryNull()){
 							genreDir	= genRow.Directory;
 							return true;
 						}

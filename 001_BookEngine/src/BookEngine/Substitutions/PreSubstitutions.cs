@@ -56,9 +56,7 @@ namespace BookEngine.Substitutions
         /// <returns>True if succesful, otherwise false</returns>
         public bool Save(String savePath)
         {
-            bool result = WriteOutput(savePath);
-
-            return result;
+            return WriteOutput(savePath);
         }
 
         /// <summary>
@@ -69,9 +67,7 @@ namespace BookEngine.Substitutions
         /// <returns>True if substituting is done, otherwise false.</returns>
         public bool Substitute(ref String fileName)
         {
-            bool result = DoSubstitute(ref fileName);
-
-            return result;
+            return DoSubstitute(ref fileName);
         }
 
         public bool AddSubstitution(String oldText, String newText, ReplaceType replaceType, 
@@ -217,8 +213,7 @@ namespace BookEngine.Substitutions
             if (oldText.Length == 0)
                 return true;
 
-            int index = -1;
-            index = fileName.IndexOf(oldText, ignoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture);
+            int index = fileName.IndexOf(oldText, ignoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture);
             while (index >= 0)
             {
                 fileName = fileName.Remove(index, oldText.Length);
