@@ -60,7 +60,7 @@ namespace Symevel.BookSorter
         private ToolStripMenuItem blueToolStripMenuItem;
         private ToolStripMenuItem silverToolStripMenuItem;
         private ToolStrip m_toolStripView;
-        private ToolStripDropDownButton toolStripDropDownButtonThem;
+        private ToolStripDropDownButton toolStripDropDownButtonTheme;
         private ToolStripMenuItem m_toolStripMenuItemOffice2003;
         private ToolStripMenuItem m_toolStripMenuItemSystem;
         private ToolStripMenuItem m_toolStripMenuItemBlue;
@@ -254,8 +254,7 @@ namespace Symevel.BookSorter
 
 
             // set visibility states - ugly... :(
-            int c = m_mainSubforms.Controls.Count;
-            for (int ctr = 0; ctr < c; ctr++)
+            for (int ctr = 0; ctr < m_mainSubforms.Controls.Count; ctr++)
             {
                 if (subFormIndex != ctr)
                 {
@@ -684,7 +683,7 @@ namespace Symevel.BookSorter
 
             m_getBooksWorker.RunWorkerAsync();
 
-            // progress bar in another thread (BackgroungWorker)
+            // progress bar in another thread (BackgroundWorker)
             // switch to subform progress in progress (stop bouncing!)
             ShowPrimarySubForm((int) SubFormIndex.ProgressIndex);
             m_allowSubformChange = false;
@@ -852,7 +851,7 @@ namespace Symevel.BookSorter
 
             ChangeFonts();
 
-            if ((int)m_bookEngine.InterfaceOptions.CurrentSelectedTheme != -1)
+            if (m_bookEngine.InterfaceOptions.CurrentSelectedTheme != -1)
             {
                 ChangeTheme((PaletteModeManager)m_bookEngine.InterfaceOptions.CurrentSelectedTheme);
             }
@@ -981,12 +980,12 @@ namespace Symevel.BookSorter
             ShowPrimarySubForm((int)BookEngine.SubFormIndex.PresubstitutionsIndex);
         }
 
-        private void InputToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ToolStripMenuItemInput_Click(object sender, EventArgs e)
         {
             ShowPrimarySubForm((int)BookEngine.SubFormIndex.InputIndex);
         }
 
-        private void OutputToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ToolStripMenuItemOutput_Click(object sender, EventArgs e)
         {
             ShowPrimarySubForm((int)BookEngine.SubFormIndex.OutputIndex);
         }
@@ -1006,7 +1005,7 @@ namespace Symevel.BookSorter
             ShowPrimarySubForm((int)BookEngine.SubFormIndex.CaseIndex);
         }
 
-        private void PreSubstitutionsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void ToolStripMenuItemPreSubstitutions_Click(object sender, EventArgs e)
         {
             ShowPrimarySubForm((int)BookEngine.SubFormIndex.PresubstitutionsIndex);
         }
@@ -1066,15 +1065,13 @@ namespace Symevel.BookSorter
 
             bool hasNewVersion;
             string verString;
-            string verLink, infoLink;
+            string productLink, downloadLink;
             int fileSize = 0;
 
-            bool vcres = vc.Check(Resources.WebVersionFileLink, curVerString,
-                out hasNewVersion, out verString, out verLink, out infoLink, out fileSize);
-
-            if (vcres == true)
+            if (vc.Check(Resources.WebVersionFileLink, curVerString,
+                out hasNewVersion, out verString, out productLink, out downloadLink, out fileSize))
             {
-                Version vform = new Version(hasNewVersion, curVerString, verString, verLink, infoLink, fileSize);
+                Version vform = new Version(hasNewVersion, curVerString, verString, productLink, downloadLink, fileSize);
                 vform.ShowDialog();
                 vform.Dispose();
             }
@@ -1134,7 +1131,7 @@ namespace Symevel.BookSorter
             this.m_toolStripContainerMain = new System.Windows.Forms.ToolStripContainer();
             this.m_kryptonHeaderGroup = new ComponentFactory.Krypton.Toolkit.KryptonHeaderGroup();
             this.m_toolStripView = new System.Windows.Forms.ToolStrip();
-            this.toolStripDropDownButtonThem = new System.Windows.Forms.ToolStripDropDownButton();
+            this.toolStripDropDownButtonTheme = new System.Windows.Forms.ToolStripDropDownButton();
             this.m_toolStripMenuItemOffice2003 = new System.Windows.Forms.ToolStripMenuItem();
             this.m_toolStripMenuItemSystem = new System.Windows.Forms.ToolStripMenuItem();
             this.m_toolStripMenuItemBlue = new System.Windows.Forms.ToolStripMenuItem();
@@ -1271,7 +1268,7 @@ namespace Symevel.BookSorter
             this.m_toolStripMenuItemInput.Name = "m_toolStripMenuItemInput";
             this.m_toolStripMenuItemInput.Size = new System.Drawing.Size(206, 24);
             this.m_toolStripMenuItemInput.Text = "&Input";
-            this.m_toolStripMenuItemInput.Click += new System.EventHandler(this.InputToolStripMenuItem_Click);
+            this.m_toolStripMenuItemInput.Click += new System.EventHandler(this.ToolStripMenuItemInput_Click);
             // 
             // m_toolStripMenuItemOutput
             // 
@@ -1279,7 +1276,7 @@ namespace Symevel.BookSorter
             this.m_toolStripMenuItemOutput.Name = "m_toolStripMenuItemOutput";
             this.m_toolStripMenuItemOutput.Size = new System.Drawing.Size(206, 24);
             this.m_toolStripMenuItemOutput.Text = "&Output";
-            this.m_toolStripMenuItemOutput.Click += new System.EventHandler(this.OutputToolStripMenuItem_Click);
+            this.m_toolStripMenuItemOutput.Click += new System.EventHandler(this.ToolStripMenuItemOutput_Click);
             // 
             // m_toolStripMenuItemOperations
             // 
@@ -1311,7 +1308,7 @@ namespace Symevel.BookSorter
             this.m_toolStripMenuItemPreSubstitutions.Name = "m_toolStripMenuItemPreSubstitutions";
             this.m_toolStripMenuItemPreSubstitutions.Size = new System.Drawing.Size(206, 24);
             this.m_toolStripMenuItemPreSubstitutions.Text = "Pre-Substitutions";
-            this.m_toolStripMenuItemPreSubstitutions.Click += new System.EventHandler(this.PreSubstitutionsToolStripMenuItem_Click);
+            this.m_toolStripMenuItemPreSubstitutions.Click += new System.EventHandler(this.ToolStripMenuItemPreSubstitutions_Click);
             // 
             // m_toolStripMenuItemLog
             // 
@@ -1441,7 +1438,7 @@ namespace Symevel.BookSorter
             this.m_toolStripView.Dock = System.Windows.Forms.DockStyle.None;
             this.m_toolStripView.Font = new System.Drawing.Font("Frutiger Linotype", 16F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.World, ((byte)(161)));
             this.m_toolStripView.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripDropDownButtonThem,
+            this.toolStripDropDownButtonTheme,
             this.toolStripSeparator1,
             this.m_toolStripButtonInput,
             this.m_toolStripButtonOutput,
@@ -1454,20 +1451,20 @@ namespace Symevel.BookSorter
             this.m_toolStripView.Size = new System.Drawing.Size(592, 26);
             this.m_toolStripView.TabIndex = 5;
             // 
-            // toolStripDropDownButtonThem
+            // toolStripDropDownButtonTheme
             // 
-            this.toolStripDropDownButtonThem.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.toolStripDropDownButtonThem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripDropDownButtonTheme.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripDropDownButtonTheme.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.m_toolStripMenuItemOffice2003,
             this.m_toolStripMenuItemSystem,
             this.m_toolStripMenuItemBlue,
             this.m_toolStripMenuItemSilver,
             this.m_toolStripMenuItemBlack});
-            this.toolStripDropDownButtonThem.Image = global::Symevel.BookSorter.Properties.Resources.menu_theme;
-            this.toolStripDropDownButtonThem.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripDropDownButtonThem.Name = "toolStripDropDownButtonThem";
-            this.toolStripDropDownButtonThem.Size = new System.Drawing.Size(29, 23);
-            this.toolStripDropDownButtonThem.Text = "Theme";
+            this.toolStripDropDownButtonTheme.Image = global::Symevel.BookSorter.Properties.Resources.menu_theme;
+            this.toolStripDropDownButtonTheme.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripDropDownButtonTheme.Name = "toolStripDropDownButtonTheme";
+            this.toolStripDropDownButtonTheme.Size = new System.Drawing.Size(29, 23);
+            this.toolStripDropDownButtonTheme.Text = "Theme";
             // 
             // m_toolStripMenuItemOffice2003
             // 

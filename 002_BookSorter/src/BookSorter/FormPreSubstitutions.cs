@@ -50,11 +50,11 @@ namespace Symevel.BookSorter
         public FormPreSubstitutions()
         {
             InitializeComponent();
-            m_dataGridViewPreSubstitutions.Columns[0].ValueType = typeof(string);
-            m_dataGridViewPreSubstitutions.Columns[1].ValueType = typeof(string);
-            m_dataGridViewPreSubstitutions.Columns[2].ValueType = typeof(ReplaceType);
-            m_dataGridViewPreSubstitutions.Columns[3].ValueType = typeof(bool);
-            m_dataGridViewPreSubstitutions.Columns[4].ValueType = typeof(bool);
+            m_dataGridViewPreSubstitutions.Columns[(int)GridCellIndices.OldTextIndex].ValueType = typeof(string);
+            m_dataGridViewPreSubstitutions.Columns[(int)GridCellIndices.NewTextIndex].ValueType = typeof(string);
+            m_dataGridViewPreSubstitutions.Columns[(int)GridCellIndices.TypeIndex].ValueType = typeof(ReplaceType);
+            m_dataGridViewPreSubstitutions.Columns[(int)GridCellIndices.GlobalIndex].ValueType = typeof(bool);
+            m_dataGridViewPreSubstitutions.Columns[(int)GridCellIndices.IgnoreCaseIndex].ValueType = typeof(bool);
 
             // Mono's DataGridView raises none of DefaultValuesNeeded, RowValidating, RowValidated and UserDeletedRow:
             // do their work from RowEnter, CellEndEdit (once both texts are filled in) and RowsRemoved
@@ -154,25 +154,25 @@ namespace Symevel.BookSorter
 
             switch( e.ColumnIndex )
             {
-                case 0:
+                case (int)GridCellIndices.OldTextIndex:
                     if( row.Cells[(int)GridCellIndices.OldTextIndex].Value != null )
                         preSubstitution.OldText = (string) row.Cells[(int)GridCellIndices.OldTextIndex].Value;
                     break;
-                case 1:
+                case (int)GridCellIndices.NewTextIndex:
                     if( row.Cells[(int)GridCellIndices.NewTextIndex].Value != null )
                         preSubstitution.NewText = (string) row.Cells[(int)GridCellIndices.NewTextIndex].Value;
                     else
                         preSubstitution.NewText = "";
                     break;
-                case 2:
+                case (int)GridCellIndices.TypeIndex:
                     if( row.Cells[(int)GridCellIndices.TypeIndex].Value != null )
                         preSubstitution.Type = (ReplaceType)row.Cells[(int)GridCellIndices.TypeIndex].Value;
                     break;
-                case 3:
+                case (int)GridCellIndices.GlobalIndex:
                     if( row.Cells[(int)GridCellIndices.GlobalIndex].Value != null )
                         preSubstitution.ReplaceGlobal = (bool)row.Cells[(int)GridCellIndices.GlobalIndex].Value;
                     break;
-                case 4:
+                case (int)GridCellIndices.IgnoreCaseIndex:
                     if( row.Cells[(int)GridCellIndices.IgnoreCaseIndex].Value != null )
                         preSubstitution.IgnoreCase = (bool)row.Cells[(int)GridCellIndices.IgnoreCaseIndex].Value;
                     break;
@@ -202,8 +202,7 @@ namespace Symevel.BookSorter
 
         private void DataGridViewPreSubstitutions_UserDeletedRow(object sender, System.Windows.Forms.DataGridViewRowEventArgs e)
         {
-            DataGridViewRow row = e.Row;
-            m_preSubstitutions.PreSubstitutionsProp.Remove( row.Tag as PreSubstitution );
+            m_preSubstitutions.PreSubstitutionsProp.Remove( e.Row.Tag as PreSubstitution );
         }
 
         private void DataGridViewPreSubstitutions_RowValidating(object sender, System.Windows.Forms.DataGridViewCellCancelEventArgs e)

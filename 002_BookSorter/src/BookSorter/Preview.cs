@@ -139,8 +139,7 @@ namespace Symevel.BookSorter
             }
 
             // Στείλε το event
-            PreviewDoneEventArgs e = new PreviewDoneEventArgs(true);
-            BookSorter.OnPreviewDone(e);
+            BookSorter.OnPreviewDone(new PreviewDoneEventArgs(true));
         }
 
         /// <summary>
@@ -148,8 +147,7 @@ namespace Symevel.BookSorter
         /// </summary>
         private void OnCancel()
         {
-            PreviewDoneEventArgs e = new PreviewDoneEventArgs(false);
-            BookSorter.OnPreviewDone(e);
+            BookSorter.OnPreviewDone(new PreviewDoneEventArgs(false));
         }
 
         private void Preview_Load(object sender, EventArgs e)
@@ -324,19 +322,19 @@ namespace Symevel.BookSorter
                             switch (m_previewOptions.ReplaceWhereProp)
                             {
                                 case PreviewOptions.ReplaceWhere.Name:
-                                    string nameCaseSensitive = (string)row.Cells[(int)DataGridViewPreviewIndex.OutputFile].Value;
-                                    if (nameCaseSensitive != null)
+                                    string nameRegex = (string)row.Cells[(int)DataGridViewPreviewIndex.OutputFile].Value;
+                                    if (nameRegex != null)
                                     {
-                                        nameCaseSensitive = regex.Replace(nameCaseSensitive, replace);
-                                        row.Cells[(int)DataGridViewPreviewIndex.OutputFile].Value = nameCaseSensitive;
+                                        nameRegex = regex.Replace(nameRegex, replace);
+                                        row.Cells[(int)DataGridViewPreviewIndex.OutputFile].Value = nameRegex;
                                     }
                                     break;
                                 case PreviewOptions.ReplaceWhere.Dir:
-                                    string dirCaseSensitive = (string)row.Cells[(int)DataGridViewPreviewIndex.OutputDir].Value;
-                                    if (dirCaseSensitive != null)
+                                    string dirRegex = (string)row.Cells[(int)DataGridViewPreviewIndex.OutputDir].Value;
+                                    if (dirRegex != null)
                                     {
-                                        dirCaseSensitive = regex.Replace(dirCaseSensitive, replace);
-                                        row.Cells[(int)DataGridViewPreviewIndex.OutputDir].Value = dirCaseSensitive;
+                                        dirRegex = regex.Replace(dirRegex, replace);
+                                        row.Cells[(int)DataGridViewPreviewIndex.OutputDir].Value = dirRegex;
                                     }
                                     break;
                             }

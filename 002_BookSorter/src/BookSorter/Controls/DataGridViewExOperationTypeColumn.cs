@@ -28,9 +28,7 @@ namespace Symevel.BookSorter
 
         public override object Clone()
         {
-            OperationTypeColumn oTypeColumn = base.Clone() as OperationTypeColumn;
-
-            return oTypeColumn;
+            return base.Clone();
         }
 
         public override DataGridViewCell CellTemplate

@@ -25,11 +25,11 @@ namespace Symevel.BookSorter.VersionCheck
             {
                 versionString = wc.DownloadString(versionWebLink);
             }
-            catch (NotSupportedException nse)
+            catch (NotSupportedException)
             {   
                 return false;
             }
-            catch (WebException wex)
+            catch (WebException)
             {   
                 return false;
             }
@@ -51,7 +51,7 @@ namespace Symevel.BookSorter.VersionCheck
                 {
                     xDoc.LoadXml(versionString);
                 }
-                catch (XmlException xex)
+                catch (XmlException)
                 {
                     return false;
                 }
@@ -65,15 +65,15 @@ namespace Symevel.BookSorter.VersionCheck
                         newVersion = currentNode.InnerText;
                         newVersionNumber = XmlConvert.ToDouble(currentNode.InnerText);
                     }
-                    catch (ArgumentNullException ane)
+                    catch (ArgumentNullException)
                     {
                         return false;
                     }
-                    catch (OverflowException oex)
+                    catch (OverflowException)
                     {
                         return false;
                     }
-                    catch (FormatException fex)
+                    catch (FormatException)
                     {
                         return false;
                     }
@@ -98,15 +98,15 @@ namespace Symevel.BookSorter.VersionCheck
                     {
                         fileSize = XmlConvert.ToInt32(fileSizeNode.InnerText);
                     }
-                    catch (ArgumentNullException ane)
+                    catch (ArgumentNullException)
                     {
                         return false;
                     }
-                    catch (OverflowException oex)
+                    catch (OverflowException)
                     {
                         return false;
                     }
-                    catch (FormatException fex)
+                    catch (FormatException)
                     {
                         return false;
                     }
@@ -116,15 +116,15 @@ namespace Symevel.BookSorter.VersionCheck
                 {
                     currentVersionNumber = XmlConvert.ToDouble(currentVersion);
                 }
-                catch (ArgumentNullException ane)
+                catch (ArgumentNullException)
                 {
                     return false;
                 }
-                catch (OverflowException oex)
+                catch (OverflowException)
                 {
                     return false;
                 }
-                catch (FormatException fex)
+                catch (FormatException)
                 {
                     return false;
                 }
