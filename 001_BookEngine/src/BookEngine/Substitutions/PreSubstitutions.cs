@@ -37,16 +37,14 @@ namespace BookEngine.Substitutions
                 return false;
             }
 
-            bool result;
             try
             {
-                result = ReadInput(xmlDoc);
+                return ReadInput(xmlDoc);
             }
             catch (FormatException)
             {
                 return false;
             }
-            return result;
         }
 
         /// <summary>
